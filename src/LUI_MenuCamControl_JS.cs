@@ -1,5 +1,10 @@
 [global::System.Serializable]
 public partial class LUI_MenuCamControl_JS : global::UnityEngine.MonoBehaviour {
+    public float speed;
+    public float zoom;
+    public global::UnityEngine.Transform currentMount;
+    public global::UnityEngine.Camera cameraComponent;
+    private global::UnityEngine.Vector3 lastPosition;
     public LUI_MenuCamControl_JS() {
         speed = 0.1f;
         zoom = 1f;
