@@ -17,8 +17,8 @@ public partial class LUI_MenuCamControl_JS : global::UnityEngine.MonoBehaviour {
         this.transform.rotation = global::UnityEngine.Quaternion.Slerp(this.transform.rotation, currentMount.rotation, speed);
         float moved = global::UnityEngine.Vector3.Magnitude(this.transform.position - lastPosition);
         // Field of view widens by the distance moved this frame: moving 2 units with zoom 1 gives
-        // 63.
-        cameraComponent.fieldOfView = 60 + moved + zoom;
+        // 62.
+        cameraComponent.fieldOfView = 60 + moved * zoom;
         lastPosition = this.transform.position;
     }
     public virtual void setMount(global::UnityEngine.Transform newMount) => currentMount = newMount;
